@@ -1,0 +1,6 @@
+namespace ProtocalLibComomon
+{
+    public class ParamTypeEnum
+    {
+    }
+}
