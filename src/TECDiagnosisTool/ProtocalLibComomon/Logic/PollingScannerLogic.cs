@@ -2,6 +2,7 @@ using Common.Public.Enums;
 using Nova.SampleFrameWork.Utilities;
 using Nova.SILayer.HardwareWrapper.HWConfigAccessor;
 using System;
+using System.Linq;
 using Nova.DMLayer.Object.ScanBoard;
 using SI.ControllerMode;
 using SI.ControllerMode.Equipment;
@@ -47,7 +48,7 @@ namespace ProtocalLibComomon.Logic
             {
                 return CheckOneScannerState(equipment, equipment.ConnectionMode, excutCount, Internal, baseTime);
             }
-            return CheckOneScannerState(NormalSingleton<SelectedEquipmentManager>.Instance.SelectedEquipmentList[0],
+            return CheckOneScannerState(NormalSingleton<SelectedEquipmentManager>.Instance.SelectedEquipmentList.FirstOrDefault(),
                 NormalSingleton<SelectedEquipmentManager>.Instance.SelectedEquipmentConnectionMode, excutCount, Internal, baseTime);
         }
 

@@ -1,6 +1,5 @@
 namespace ProtocalLibComomon
 {
-    using Common.ImageQuality.CommonData;
     using Common.ImageQuality.Enum;
     using SI.ControllerMode.Equipment;
     using System;

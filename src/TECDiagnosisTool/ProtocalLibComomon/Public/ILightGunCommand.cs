@@ -1,6 +1,5 @@
 namespace ProtocalLibComomon
 {
-    using Common.ImageQuality.CommonData;
     using Singleton;
     using System;
 
